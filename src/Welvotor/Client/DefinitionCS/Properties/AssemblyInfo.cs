@@ -1,0 +1,5 @@
+using System;
+using System.Reflection;
+
+[assembly: CLSCompliant(true)]
+[assembly: AssemblyInformationalVersion(GlobalAssemblyInfo.VersionFull)]
