@@ -170,7 +170,7 @@ namespace Welvotor.Client.DefinitionCS
         }
 
         /// <summary>
-        /// The gaps are fixed by the pinned values: 3, 7 to 10, 12 and 13 are unused. Filler starts
+        /// The gaps are fixed by the pinned values: 3, 8 to 10, 12 and 13 are unused. Filler starts
         /// at 14, MediaObject is 18 and DigitalAssetFile is 21. New members belong at the end.
         /// </summary>
         [CLSCompliant(true)]

@@ -79,11 +79,9 @@ namespace Welvotor.Client.DefinitionCS
             }
 
             /// <summary>
-            /// Concatenates the three enum names with no separator. This method hides
-            /// object.ToString instead of overriding it, so it runs only when called through this
-            /// type.
+            /// Concatenates the three enum names with no separator.
             /// </summary>
-            public string ToString()
+            public override string ToString()
             {
                 return ModuleType.ToString() + WorkType.ToString() + Task.ToString();
             }

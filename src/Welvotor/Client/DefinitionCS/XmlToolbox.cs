@@ -51,10 +51,8 @@ namespace Welvotor.Client.DefinitionCS
                 }
             }
 
-            // Lowercasing uses the current culture, so the same input can yield different names on
-            // machines with different culture settings.
             if (capitalization == Capitalization.AllLowercase)
-                return sb.ToString().ToLower(CultureInfo.CurrentCulture);
+                return sb.ToString().ToLower(CultureInfo.InvariantCulture);
 
             return sb.ToString();
         }
