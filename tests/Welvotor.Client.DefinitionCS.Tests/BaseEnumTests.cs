@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using Xunit;
-using Welvotor.Client.DefinitionCS;
 
 namespace Welvotor.Client.DefinitionCS.Tests
 {

@@ -1,5 +1,4 @@
 using Xunit;
-using Welvotor.Client.DefinitionCS;
 
 namespace Welvotor.Client.DefinitionCS.Tests
 {

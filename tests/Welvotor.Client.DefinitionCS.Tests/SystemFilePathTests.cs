@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using Xunit;
-using Welvotor.Client.DefinitionCS;
 
 namespace Welvotor.Client.DefinitionCS.Tests
 {

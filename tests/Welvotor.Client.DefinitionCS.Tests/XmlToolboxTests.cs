@@ -1,6 +1,5 @@
 using System.Globalization;
 using Xunit;
-using Welvotor.Client.DefinitionCS;
 
 namespace Welvotor.Client.DefinitionCS.Tests
 {
