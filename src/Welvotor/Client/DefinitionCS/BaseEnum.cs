@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 
 namespace Welvotor.Client.DefinitionCS
 {
-#region Complete BaseEnum
     public class BaseEnum
     {
     #region Enum's 
@@ -1574,4 +1573,3 @@ namespace Welvotor.Client.DefinitionCS
         }
     }
 }
-    #endregion
